@@ -9,6 +9,8 @@ using System.Web.Security;
 
 public partial class UserControls_MyCasesPart : PagePartBase
 {
+    protected PagePartBase CasesList1;
+
     /// <summary>
     /// Throws InvalidCastException when the configured profile class is not DefaultProfile.
     /// </summary>

@@ -5,14 +5,13 @@ using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
-using System.Web.Security;
-using System.Data.Linq;
 
-public partial class UserControls_StartInfo : PagePartBase
+public partial class UserControls_FaqPart : PagePartBase
 {
+    protected PagePartBase FAQGrid1;
+
     /// <summary>
-    /// Cast of Context.Profile; throws InvalidCastException if the configured profile type is not
-    /// DefaultProfile.
+    /// Cast fails at access time unless the profile type is DefaultProfile.
     /// </summary>
     protected DefaultProfile Profile {
         get { return (DefaultProfile)Context.Profile; }
@@ -23,9 +22,9 @@ public partial class UserControls_StartInfo : PagePartBase
     }
 
     /// <summary>
-    /// Copies the part's referrer setting down so the embedded list links back the same way.
+    /// Forwards the part's referrer setting to the embedded FAQ grid on every load.
     /// </summary>
     protected void Page_Load(object sender, EventArgs e) {
-        InfoList1.AsRefferer = AsRefferer;
+        FAQGrid1.AsRefferer = AsRefferer;
     }
 }

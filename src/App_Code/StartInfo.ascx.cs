@@ -5,11 +5,16 @@ using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
+using System.Web.Security;
+using System.Data.Linq;
 
-public partial class UserControls_FaqPart : PagePartBase
+public partial class UserControls_StartInfo : PagePartBase
 {
+    protected PagePartBase InfoList1;
+
     /// <summary>
-    /// Cast fails at access time unless the profile type is DefaultProfile.
+    /// Cast of Context.Profile; throws InvalidCastException if the configured profile type is not
+    /// DefaultProfile.
     /// </summary>
     protected DefaultProfile Profile {
         get { return (DefaultProfile)Context.Profile; }
@@ -20,9 +25,9 @@ public partial class UserControls_FaqPart : PagePartBase
     }
 
     /// <summary>
-    /// Forwards the part's referrer setting to the embedded FAQ grid on every load.
+    /// Copies the part's referrer setting down so the embedded list links back the same way.
     /// </summary>
     protected void Page_Load(object sender, EventArgs e) {
-        FAQGrid1.AsRefferer = AsRefferer;
+        InfoList1.AsRefferer = AsRefferer;
     }
 }
